@@ -72,9 +72,8 @@ namespace BatchForm
             Dictionary<string, string> f = new Dictionary<string, string>();
             foreach (var file in currentDirectory.GetFiles()) //遍历一遍文件夹
             {
-                // Extensions are compared case-sensitively without the dot, so files ending in
-                // .JPG or .Png are skipped.
-                if (file.Extension.Trim('.') == "jpg" || file.Extension.Trim('.') == "png" || file.Extension.Trim('.') == "bmp")
+                // Extensions are compared without the dot and ignoring case, so .JPG is taken too.
+                if (file.Extension.Trim('.').ToLowerInvariant() == "jpg" || file.Extension.Trim('.').ToLowerInvariant() == "png" || file.Extension.Trim('.').ToLowerInvariant() == "bmp")
                 {
                     flag = true;
                     // The key is the file name without its last four characters, the extension,
@@ -130,14 +129,16 @@ namespace BatchForm
                     pic.Height = pic.Height * (float)txtheight1.Value/100;
                 }
             }
-            // The current time string is made usable in a file name: dashes and colons are removed
-            // and spaces become hyphens.
-            string fname = "图片整理" + DateTime.Now.ToString().Replace("-", "").Replace(" ", "-").Replace(":", "")+".doc";
+            // The current time, written with dashes so that no culture puts slashes in it, is made
+            // usable in a file name: dashes and colons are removed and spaces become hyphens.
+            string fname = "图片整理" + DateTime.Now.ToString("yyyy-MM-dd HH:mm:ss").Replace("-", "").Replace(" ", "-").Replace(":", "")+".doc";
             doc.SaveToFile(this.txtpicfld.Text +"\\"+fname, Spire.Doc.FileFormat.Doc);
             this.mesg += "完成-" + this.txtpicfld.Text + "-->" + this.txtpicfld.Text + "\\" + fname + "\r\n";
             this.txtlog.Text = mesg;
-            // Opens the new file with the program the shell associates with .doc.
-            System.Diagnostics.Process.Start(this.txtpicfld.Text + "/" + fname);
+            // Opens the new file with the program the shell associates with .doc; Mono's shell
+            // execute cannot open a document, so on Linux the desktop's opener xdg-open does.
+            if (Environment.OSVersion.Platform == PlatformID.Unix) System.Diagnostics.Process.Start("xdg-open", "\"" + this.txtpicfld.Text + "/" + fname + "\"");
+            else System.Diagnostics.Process.Start(this.txtpicfld.Text + "/" + fname);
             this.txtpicfld.Text = "";
         }
 
@@ -283,7 +284,7 @@ namespace BatchForm
             foreach (var file in currentDirectory.GetFiles()) //遍历一遍文件夹
             {
                 // Each matching file is rewritten in place, one log line per file.
-                if (file.Extension.Trim('.') == "doc" || file.Extension.Trim('.') == "docx")
+                if (file.Extension.Trim('.').ToLowerInvariant() == "doc" || file.Extension.Trim('.').ToLowerInvariant() == "docx")
                 {
                     string log = ChangeImgSize(file.FullName, ht, pass);
                     this.txtlog.Text += log;
@@ -345,7 +346,7 @@ namespace BatchForm
             DirectoryInfo currentDirectory = new DirectoryInfo(this.txtwordfld.Text); //获取文件夹内所有文件
             foreach (var file in currentDirectory.GetFiles()) //遍历一遍文件夹
             {
-                if (file.Extension.Trim('.') == "doc" || file.Extension.Trim('.') == "docx")
+                if (file.Extension.Trim('.').ToLowerInvariant() == "doc" || file.Extension.Trim('.').ToLowerInvariant() == "docx")
                 {
                     string fileName = file.FullName;
                     string log = ChangePass(fileName, this.txtopenpass.Text, this.txtpass.Text);
