@@ -45,6 +45,19 @@ namespace CCWin.SkinControl
 
     public class SkinNumericUpDown : NumericUpDown
     {
+        /// <summary>
+        /// As on .NET, ChangingText is cleared once the text is set: Mono leaves it set when a
+        /// value's text is the one already shown, and then drops the user's next edit as its own.
+        /// </summary>
+        public override string Text
+        {
+            get { return base.Text; }
+            set
+            {
+                base.Text = value;
+                ChangingText = false;
+            }
+        }
     }
 
     public class SkinButton : Button

@@ -82,14 +82,18 @@ namespace Spire.Doc.Documents
             string[] lines = text.Replace("\r\n", "\n").Split('\n');
             for (int i = 0; i < lines.Length; i++)
             {
-                if (i > 0) run.AddBreak();
+                if (i > 0) run.AddBreak(BreakType.TEXTWRAPPING);
                 if (lines[i] != "") run.AppendText(lines[i]);
             }
         }
 
+        /// <summary>
+        /// Null where the picture is linked to a file outside the document.
+        /// </summary>
         private static byte[] PictureData(List<XWPFPicture> pictures, int index)
         {
-            return index < pictures.Count ? pictures[index].GetPictureData().Data : null;
+            XWPFPictureData data = index < pictures.Count ? pictures[index].GetPictureData() : null;
+            return data == null ? null : data.Data;
         }
     }
 }
@@ -109,7 +113,7 @@ namespace Spire.Doc.Fields
         }
 
         /// <summary>
-        /// The picture's file bytes, or null where the run holds no picture part for it.
+        /// The picture's file bytes, or null where the file does not hold them.
         /// </summary>
         internal byte[] Data { get; private set; }
 

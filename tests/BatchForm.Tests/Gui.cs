@@ -57,11 +57,11 @@ namespace BatchForm.Tests
         }
 
         /// <summary>
-        /// Types into a skinned box: the text goes into its inner text box, as a user's keys do.
+        /// Types into a box: the text goes into the text box inside it, as a user's keys do.
         /// </summary>
         internal static void Type(this MainForm form, string box, string text)
         {
-            form.Get<CCWin.SkinControl.SkinTextBox>(box).SkinTxt.Text = text;
+            form.Get<Control>(box).Controls.OfType<TextBox>().Single().Text = text;
         }
 
         /// <summary>

@@ -4,6 +4,8 @@ using System.IO;
 using System.Linq;
 using System.Windows.Forms;
 using CCWin.SkinControl;
+using NPOI.OpenXmlFormats.Wordprocessing;
+using NPOI.XWPF.UserModel;
 using Xunit;
 
 namespace BatchForm.Tests
@@ -42,7 +44,8 @@ namespace BatchForm.Tests
             File.WriteAllText(Path.Combine(folder, "notes.txt"), "not a picture");
             Gui.Run(form =>
             {
-                form.Get<SkinNumericUpDown>("txtheight1").Value = 5;
+                form.Type("txtheight1", "5");
+                form.Press("chk3");
                 form.Type("txtpicfld", folder);
                 form.Press("btnpicfld");
                 string saved = Directory.GetFiles(folder, "图片整理*.doc").Single();
@@ -53,6 +56,13 @@ namespace BatchForm.Tests
                 Assert.Equal(3, pictures.Count);
                 Assert.Equal(new[] { 2 * h, h, h / 2 }, pictures.Select(p => p[0]), new Gui.Near());
                 Assert.All(pictures, p => Assert.Equal(h, p[1], 1));
+                // Each name follows its picture between line breaks, not page breaks.
+                using (FileStream file = File.OpenRead(saved))
+                {
+                    XWPFParagraph paragraph = new XWPFDocument(file).Paragraphs.Single();
+                    Assert.Equal("\n1\n\n2\n\n10\n", paragraph.ParagraphText);
+                    Assert.All(paragraph.Runs.SelectMany(r => r.GetCTR().GetBrList()), b => Assert.Equal(ST_BrType.textWrapping, b.type));
+                }
             });
         }
 
@@ -78,10 +88,10 @@ namespace BatchForm.Tests
             Gui.Run(form =>
             {
                 form.Press("rdb2");
-                form.Get<SkinNumericUpDown>("txtheight1").Value = 2.54m;
+                form.Type("txtheight1", "2.54");
                 Assert.Equal(new[] { 72.0, 36.0 }, Build(form, folder), new Gui.Near());
                 form.Press("rdb3");
-                form.Get<SkinNumericUpDown>("txtheight1").Value = 40;
+                form.Type("txtheight1", "40");
                 Assert.Equal(new[] { 80.0, 40.0 }, Build(form, folder), new Gui.Near());
             });
         }

@@ -35,6 +35,19 @@ namespace BatchForm.Tests
             }
         }
 
+        /// <summary>
+        /// a.docx in a new folder, one 100 × 50 picture, opening password "pw".
+        /// </summary>
+        private static string PasswordFile()
+        {
+            string path = Path.Combine(Gui.NewFolder(), "a.docx");
+            WordFile(path, new[] { 100, 50 });
+            Spire.Doc.Document document = new Spire.Doc.Document(path, "");
+            document.Encrypt("pw");
+            document.SaveToFile(path);
+            return path;
+        }
+
         private static bool Opens(string path, string password)
         {
             try
@@ -57,7 +70,7 @@ namespace BatchForm.Tests
             Gui.Run(form =>
             {
                 form.Type("txtwordfld", folder);
-                form.Get<SkinNumericUpDown>("txtheight2").Value = 5;
+                form.Type("txtheight2", "5");
                 form.Press("btnchgimgsize");
                 Assert.Contains("高度设置完成-" + Path.Combine(folder, "a.docx"), form.Log());
                 Assert.Contains("高度设置完成-" + Path.Combine(folder, "B.DOCX"), form.Log());
@@ -97,16 +110,12 @@ namespace BatchForm.Tests
         [Fact]
         public void ResizesPicturesOfPasswordFilesKeepingThePassword()
         {
-            string folder = Gui.NewFolder();
-            string path = Path.Combine(folder, "a.docx");
-            WordFile(path, new[] { 100, 50 });
-            Spire.Doc.Document document = new Spire.Doc.Document(path, "");
-            document.Encrypt("pw");
-            document.SaveToFile(path);
+            string path = PasswordFile();
+            string folder = Path.GetDirectoryName(path);
             Gui.Run(form =>
             {
                 form.Type("txtwordfld", folder);
-                form.Get<SkinNumericUpDown>("txtheight2").Value = 2.54m;
+                form.Type("txtheight2", "2.54");
                 form.Press("checkBox1");
                 form.Type("txtopenpass", "pw");
                 form.Press("btnchgimgsize");
@@ -121,12 +130,8 @@ namespace BatchForm.Tests
         [Fact]
         public void WrongCurrentPasswordLogsItsLineAndLeavesTheFile()
         {
-            string folder = Gui.NewFolder();
-            string path = Path.Combine(folder, "a.docx");
-            WordFile(path, new[] { 100, 50 });
-            Spire.Doc.Document document = new Spire.Doc.Document(path, "");
-            document.Encrypt("pw");
-            document.SaveToFile(path);
+            string path = PasswordFile();
+            string folder = Path.GetDirectoryName(path);
             byte[] before = File.ReadAllBytes(path);
             Gui.Run(form =>
             {
