@@ -45,11 +45,11 @@ namespace Spire.Doc.Documents
                     {
                         foreach (CT_Inline inline in drawing.inline)
                         {
-                            children.Add(new DocPicture(inline.extent, PictureData(pictures, i++)));
+                            children.Add(new DocPicture(inline.extent, i < pictures.Count ? pictures[i++] : null));
                         }
                         foreach (CT_Anchor anchor in drawing.anchor)
                         {
-                            children.Add(new DocPicture(anchor.extent, PictureData(pictures, i++)));
+                            children.Add(new DocPicture(anchor.extent, i < pictures.Count ? pictures[i++] : null));
                         }
                     }
                 }
@@ -70,7 +70,7 @@ namespace Spire.Doc.Documents
             XWPFRun run = paragraph.CreateRun();
             XWPFPicture picture = run.AddPicture(stream, (int)(jpeg ? PictureType.JPEG : PictureType.PNG),
                 "image" + (jpeg ? ".jpg" : ".png"), image.Width * DocPicture.EmuPerPoint, image.Height * DocPicture.EmuPerPoint);
-            return new DocPicture(run.GetCTR().GetDrawingList()[0].inline[0].extent, picture.GetPictureData().Data);
+            return new DocPicture(run.GetCTR().GetDrawingList()[0].inline[0].extent, picture);
         }
 
         /// <summary>
@@ -86,15 +86,6 @@ namespace Spire.Doc.Documents
                 if (lines[i] != "") run.AppendText(lines[i]);
             }
         }
-
-        /// <summary>
-        /// Null where the picture is linked to a file outside the document.
-        /// </summary>
-        private static byte[] PictureData(List<XWPFPicture> pictures, int index)
-        {
-            XWPFPictureData data = index < pictures.Count ? pictures[index].GetPictureData() : null;
-            return data == null ? null : data.Data;
-        }
     }
 }
 
@@ -104,18 +95,27 @@ namespace Spire.Doc.Fields
     {
         internal const int EmuPerPoint = 12700;
         private readonly CT_PositiveSize2D extent;
+        private readonly XWPFPicture picture;
 
-        internal DocPicture(CT_PositiveSize2D extent, byte[] data)
+        internal DocPicture(CT_PositiveSize2D extent, XWPFPicture picture)
             : base(Documents.DocumentObjectType.Picture, "")
         {
             this.extent = extent;
-            Data = data;
+            this.picture = picture;
         }
 
         /// <summary>
-        /// The picture's file bytes, or null where the file does not hold them.
+        /// The picture's file bytes, read when asked for; null where the file does not hold them,
+        /// as for a picture linked to a file outside the document.
         /// </summary>
-        internal byte[] Data { get; private set; }
+        internal byte[] Data
+        {
+            get
+            {
+                XWPFPictureData data = picture == null ? null : picture.GetPictureData();
+                return data == null ? null : data.Data;
+            }
+        }
 
         public float Width
         {
