@@ -77,9 +77,10 @@ namespace BatchForm
                 {
                     flag = true;
                     // The key is the file name without its last four characters, the extension,
-                    // e.g. "a1.jpg" gives "a1"; Dictionary.Add throws if two pictures share that
-                    // base name, such as "a1.jpg" and "a1.png".
-                    f.Add(file.Name.Substring(0, file.Name.Length - 4), file.Name);
+                    // e.g. "a1.jpg" gives "a1"; a second picture with that base name, such as
+                    // "a1.png", keeps its whole name as key, so both are taken.
+                    string key = file.Name.Substring(0, file.Name.Length - 4);
+                    f.Add(f.ContainsKey(key) ? file.Name : key, file.Name);
                 }
             }
             // With no matching picture, nothing is built or saved and the path box is cleared.
@@ -99,6 +100,8 @@ namespace BatchForm
                 Image img = Image.FromFile(path);
                 // Every picture goes into the one paragraph created above, in key order.
                 DocPicture pic = doc.Sections[0].Paragraphs[0].AppendPicture(img);
+                // The picture is copied into the document, so the image and its file are released.
+                img.Dispose();
 
 
                 // chk1 and chk3 are kept mutually exclusive by chk_CheckedChanged; chk3 writes the
@@ -252,6 +255,7 @@ namespace BatchForm
         public float PixlesToCM(float pix)
         {
             Graphics g = this.CreateGraphics();
+            g.Dispose();
             // Divides by 72 units per inch and multiplies by 2.54 cm per inch; 72 gives 2.54.
             float cm = pix / 72.0f * 2.54f;
             return cm;
@@ -264,6 +268,7 @@ namespace BatchForm
         public float CMToPixles(float cm)
         {
             Graphics g = this.CreateGraphics();
+            g.Dispose();
             // Inverse of PixlesToCM: 2.54 cm gives 72.
             return (cm / 2.54f) * 72.0f;
         }
@@ -458,6 +463,7 @@ namespace BatchForm
             }
             catch (Exception ex)
             {
+                pdfDoc.Close();
                 this.mesg += "错误-" + pdfFile + "-->"+ex.Message + "\r\n";
                 this.txtlog.Text += mesg;
             }
@@ -483,6 +489,7 @@ namespace BatchForm
             }
             catch (Exception ex)
             {
+                document.Close();
                 this.mesg += "错误-" + wordfile + "-->"+ex.Message + "\r\n";
                 this.txtlog.Text += mesg;
             }

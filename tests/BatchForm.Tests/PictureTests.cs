@@ -1,7 +1,9 @@
 using System.Drawing;
+using System.Globalization;
 using System.Drawing.Imaging;
 using System.IO;
 using System.Linq;
+using System.Threading;
 using System.Windows.Forms;
 using CCWin.SkinControl;
 using NPOI.OpenXmlFormats.Wordprocessing;
@@ -44,6 +46,8 @@ namespace BatchForm.Tests
             File.WriteAllText(Path.Combine(folder, "notes.txt"), "not a picture");
             Gui.Run(form =>
             {
+                // The Chinese culture writes dates with slashes, which must not reach the file name.
+                Thread.CurrentThread.CurrentCulture = new CultureInfo("zh-CN");
                 form.Type("txtheight1", "5");
                 form.Press("chk3");
                 form.Type("txtpicfld", folder);
@@ -63,6 +67,20 @@ namespace BatchForm.Tests
                     Assert.Equal("\n1\n\n2\n\n10\n", paragraph.ParagraphText);
                     Assert.All(paragraph.Runs.SelectMany(r => r.GetCTR().GetBrList()), b => Assert.Equal(ST_BrType.textWrapping, b.type));
                 }
+            });
+        }
+
+        [Fact]
+        public void PicturesSharingABaseNameAreBothTaken()
+        {
+            string folder = Gui.NewFolder();
+            Picture(folder, "a1.jpg", 60, 30, ImageFormat.Jpeg);
+            Picture(folder, "a1.png", 30, 30, ImageFormat.Png);
+            Gui.Run(form =>
+            {
+                form.Type("txtpicfld", folder);
+                form.Press("btnpicfld");
+                Assert.Equal(2, Gui.Pictures(Directory.GetFiles(folder, "*.doc").Single()).Count);
             });
         }
 
