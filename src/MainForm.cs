@@ -40,9 +40,9 @@ namespace BatchForm
         private string mesg = "";
         #region WORD图片整理
         /// <summary>
-        /// The folder dialog and the build are one step: a cancelled dialog with an empty box
-        /// returns at once, and on success the box is cleared again at the end, so the next click
-        /// always asks for a folder.
+        /// The folder dialog and the build are one step: a cancelled dialog with an empty box, or
+        /// one that names no folder, returns at once, and on success the box is cleared again at
+        /// the end, so the next click always asks for a folder.
         /// </summary>
         private void btnpicfld_Click(object sender, EventArgs e)
         {
@@ -62,7 +62,7 @@ namespace BatchForm
                     txtpicfld.Text = foldername;
                 }
             }
-            if (txtpicfld.Text.Trim() == "")
+            if (txtpicfld.Text.Trim() == "" || !Directory.Exists(txtpicfld.Text))
             {
                 return;
             }
@@ -285,6 +285,8 @@ namespace BatchForm
             float ht = Convert.ToSingle(this.txtheight2.Value);
             if (this.checkBox1.Checked) pass = this.txtopenpass.Text;
             if (ht == 0) return;
+            // Without an existing folder in txtwordfld there is nothing to change.
+            if (!Directory.Exists(this.txtwordfld.Text)) return;
             DirectoryInfo currentDirectory = new DirectoryInfo(this.txtwordfld.Text); //获取文件夹内所有文件
             foreach (var file in currentDirectory.GetFiles()) //遍历一遍文件夹
             {
@@ -348,6 +350,7 @@ namespace BatchForm
         /// </summary>
         private void btnchgpass_Click(object sender, EventArgs e)
         {
+            if (!Directory.Exists(this.txtwordfld.Text)) return;
             DirectoryInfo currentDirectory = new DirectoryInfo(this.txtwordfld.Text); //获取文件夹内所有文件
             foreach (var file in currentDirectory.GetFiles()) //遍历一遍文件夹
             {

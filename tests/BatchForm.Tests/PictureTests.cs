@@ -91,6 +91,8 @@ namespace BatchForm.Tests
             File.WriteAllText(Path.Combine(folder, "notes.txt"), "not a picture");
             Gui.Run(form =>
             {
+                form.Type("txtpicfld", Path.Combine(folder, "missing"));
+                form.Press("btnpicfld");
                 form.Type("txtpicfld", folder);
                 form.Press("btnpicfld");
                 Assert.Equal(new[] { Path.Combine(folder, "notes.txt") }, Directory.GetFiles(folder));

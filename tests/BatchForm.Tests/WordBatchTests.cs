@@ -146,5 +146,16 @@ namespace BatchForm.Tests
             });
             Assert.Equal(before, File.ReadAllBytes(path));
         }
+
+        [Fact]
+        public void BatchButtonsWithoutAFolderDoNothing()
+        {
+            Gui.Run(form =>
+            {
+                form.Press("btnchgimgsize");
+                form.Press("btnchgpass");
+                Assert.Equal("", form.Log());
+            });
+        }
     }
 }
