@@ -66,37 +66,37 @@ namespace BatchForm
             {
                 return;
             }
-            bool flag = false;
+            bool hasPicture = false;
             Document doc = new Document();
             DirectoryInfo currentDirectory = new DirectoryInfo(this.txtpicfld.Text); //获取文件夹内所有文件
-            Dictionary<string, string> f = new Dictionary<string, string>();
+            Dictionary<string, string> pictures = new Dictionary<string, string>();
             foreach (var file in currentDirectory.GetFiles()) //遍历一遍文件夹
             {
                 // Extensions are compared without the dot and ignoring case, so .JPG is taken too.
                 if (file.Extension.Trim('.').ToLowerInvariant() == "jpg" || file.Extension.Trim('.').ToLowerInvariant() == "png" || file.Extension.Trim('.').ToLowerInvariant() == "bmp")
                 {
-                    flag = true;
+                    hasPicture = true;
                     // The key is the file name without its last four characters, the extension,
                     // e.g. "a1.jpg" gives "a1"; a second picture with that base name, such as
                     // "a1.png", keeps its whole name as key, so both are taken.
                     string key = file.Name.Substring(0, file.Name.Length - 4);
-                    f.Add(f.ContainsKey(key) ? file.Name : key, file.Name);
+                    pictures.Add(pictures.ContainsKey(key) ? file.Name : key, file.Name);
                 }
             }
             // With no matching picture, nothing is built or saved and the path box is cleared.
-            if (!flag) {
+            if (!hasPicture) {
                 this.txtpicfld.Text = "";
                 return; 
             }
             // The sorted keys set the order in which pictures are appended to the document.
-            var keys = f.Keys.ToArray();
+            var keys = pictures.Keys.ToArray();
             Array.Sort(keys, new CustomComparer());
 
             Section section = doc.AddSection();
             Paragraph paragraph = section.AddParagraph();
-            foreach (string i in keys)
+            foreach (string key in keys)
             {
-                string path = Path.Combine(this.txtpicfld.Text, f[i]);
+                string path = Path.Combine(this.txtpicfld.Text, pictures[key]);
                 Image img = Image.FromFile(path);
                 // Every picture goes into the one paragraph created above, in key order.
                 DocPicture pic = doc.Sections[0].Paragraphs[0].AppendPicture(img);
@@ -107,7 +107,7 @@ namespace BatchForm
                 // chk1 and chk3 are kept mutually exclusive by chk_CheckedChanged; chk3 writes the
                 // key, the name without its extension, between line breaks after the picture.
                 if (chk1.Checked) doc.Sections[0].Paragraphs[0].AppendText("\r\n\r\n");
-                if (chk3.Checked) doc.Sections[0].Paragraphs[0].AppendText("\r\n"+i+"\r\n");
+                if (chk3.Checked) doc.Sections[0].Paragraphs[0].AppendText("\r\n"+key+"\r\n");
                 if (rdb1.Checked)
                 {
                     // Width is scaled before height is overwritten because it needs the old height
@@ -321,13 +321,13 @@ namespace BatchForm
                             if (docObject.DocumentObjectType == DocumentObjectType.Picture)
                             {
                                 DocPicture p = docObject as DocPicture;
-                                float j = p.Height;
-                                float k = p.Width;
-                                // Height is set first and width follows from the saved ratio k /
-                                // j, keeping the aspect: 300 × 150 at 5 cm becomes ≈ 283.5 ×
+                                float height = p.Height;
+                                float width = p.Width;
+                                // Height is set first and width follows from the saved width and
+                                // height, keeping the aspect: 300 × 150 at 5 cm becomes ≈ 283.5 ×
                                 // 141.7.
                                 p.Height = CMToPixles(ht_cm);
-                                p.Width = p.Height * k / j;
+                                p.Width = p.Height * width / height;
                                 i++;
                             }
                         }
