@@ -113,7 +113,7 @@ namespace BatchForm
                     // Width is scaled before height is overwritten because it needs the old height
                     // for the ratio: a 200 × 100 picture at 5 cm gives h = 5 / 2.54 × 72 ≈ 141.7,
                     // so width = 200 × 141.7 / 100 ≈ 283.5.
-                    float h = CMToPixles((float)txtheight1.Value*1.0f);
+                    float h = CMToPixles((float)txtheight1.Value);
                     pic.Width = pic.Width *h/pic.Height;
                     pic.Height = h;
                 }
@@ -157,7 +157,7 @@ namespace BatchForm
             {
                 this.lbl0.Text = "高度(厘米) [范围1-28]";
                 this.txtheight1.DecimalPlaces = 1;
-                this.txtheight1.Increment = (decimal)0.1;
+                this.txtheight1.Increment = 0.1m;
                 this.txtheight1.Minimum = 1;
                 this.txtheight1.Maximum = 28;
                 this.txtheight1.Value = 1;
@@ -166,7 +166,7 @@ namespace BatchForm
             if (r.Text == "统一宽度" && r.Checked)
             {
                 this.txtheight1.DecimalPlaces = 1;
-                this.txtheight1.Increment = (decimal)0.1;
+                this.txtheight1.Increment = 0.1m;
                 this.lbl0.Text = "宽度(厘米) [范围1-28]";
                 this.txtheight1.Minimum = 1;
                 this.txtheight1.Maximum = 28;
@@ -176,7 +176,7 @@ namespace BatchForm
             if (r.Text == "统一百分比" && r.Checked)
             {
                 this.txtheight1.DecimalPlaces = 0;
-                this.txtheight1.Increment = (decimal)1;
+                this.txtheight1.Increment = 1;
                 this.lbl0.Text = "%  [范围10%-90%]";
                 this.txtheight1.Minimum = 10;
                 this.txtheight1.Maximum = 90;
@@ -254,11 +254,8 @@ namespace BatchForm
         /// <returns></returns>
         public float PixlesToCM(float pix)
         {
-            Graphics g = this.CreateGraphics();
-            g.Dispose();
             // Divides by 72 units per inch and multiplies by 2.54 cm per inch; 72 gives 2.54.
-            float cm = pix / 72.0f * 2.54f;
-            return cm;
+            return pix / 72.0f * 2.54f;
         }
         /// <summary>
         /// 厘米转像素
@@ -267,8 +264,6 @@ namespace BatchForm
         /// <returns></returns>
         public float CMToPixles(float cm)
         {
-            Graphics g = this.CreateGraphics();
-            g.Dispose();
             // Inverse of PixlesToCM: 2.54 cm gives 72.
             return (cm / 2.54f) * 72.0f;
         }
@@ -310,7 +305,6 @@ namespace BatchForm
                 // A missing file is logged but processing continues; the load that follows then
                 // fails and the catch adds its message to the same line.
                 if (!System.IO.File.Exists(filePath)) this.mesg += "错误-[文件不存在]" + filePath;
-                int i = 0;
                 Spire.Doc.Document document = new Spire.Doc.Document(filePath, pass);
                 foreach (Section sec in document.Sections)
                 {
@@ -328,7 +322,6 @@ namespace BatchForm
                                 // 141.7.
                                 p.Height = CMToPixles(ht_cm);
                                 p.Width = p.Height * width / height;
-                                i++;
                             }
                         }
                     }
@@ -336,7 +329,7 @@ namespace BatchForm
                 document.SaveToFile(filePath);
                 this.mesg += "高度设置完成-" + filePath;
             }
-            catch (Exception e)
+            catch (Exception)
             {
                 // Any failure, such as a wrong password or a file held open elsewhere, produces
                 // this one generic message.
@@ -356,8 +349,7 @@ namespace BatchForm
             {
                 if (file.Extension.Trim('.').ToLowerInvariant() == "doc" || file.Extension.Trim('.').ToLowerInvariant() == "docx")
                 {
-                    string fileName = file.FullName;
-                    string log = ChangePass(fileName, this.txtopenpass.Text, this.txtpass.Text);
+                    string log = ChangePass(file.FullName, this.txtopenpass.Text, this.txtpass.Text);
                     this.txtlog.Text += log;
                 }
             }
@@ -390,7 +382,7 @@ namespace BatchForm
                 document.SaveToFile(filePath);
                 this.mesg += "密码设置完成-" + filePath;
             }
-            catch (Exception e)
+            catch (Exception)
             {
                 this.mesg += "密码设置异常-[请检查文档密码/文档是否关闭]" + filePath;
             }
