@@ -93,7 +93,7 @@ namespace BatchForm
             Array.Sort(keys, new CustomComparer());
 
             Section section = doc.AddSection();
-            Paragraph paragraph = section.AddParagraph();
+            section.AddParagraph();
             foreach (string key in keys)
             {
                 string path = Path.Combine(this.txtpicfld.Text, pictures[key]);
