@@ -135,15 +135,16 @@ namespace BatchForm.Tests
             Gui.Run(form =>
             {
                 SkinNumericUpDown size = form.Get<SkinNumericUpDown>("txtheight1");
+                System.Func<object[]> state = () => new object[] { form.Get<SkinLabel>("lbl0").Text, size.Minimum, size.Maximum, size.Value, size.Enabled };
                 size.Value = 20;
                 form.Press("rdb2");
-                Assert.Equal(new object[] { "宽度(厘米) [范围1-28]", 1m, 28m, 1m, true }, new object[] { form.Get<SkinLabel>("lbl0").Text, size.Minimum, size.Maximum, size.Value, size.Enabled });
+                Assert.Equal(new object[] { "宽度(厘米) [范围1-28]", 1m, 28m, 1m, true }, state());
                 form.Press("rdb3");
-                Assert.Equal(new object[] { "%  [范围10%-90%]", 10m, 90m, 10m, true }, new object[] { form.Get<SkinLabel>("lbl0").Text, size.Minimum, size.Maximum, size.Value, size.Enabled });
+                Assert.Equal(new object[] { "%  [范围10%-90%]", 10m, 90m, 10m, true }, state());
                 form.Press("rdb4");
-                Assert.Equal(new object[] { "", 100m, 100m, 100m, false }, new object[] { form.Get<SkinLabel>("lbl0").Text, size.Minimum, size.Maximum, size.Value, size.Enabled });
+                Assert.Equal(new object[] { "", 100m, 100m, 100m, false }, state());
                 form.Press("rdb1");
-                Assert.Equal(new object[] { "高度(厘米) [范围1-28]", 1m, 28m, 1m, true }, new object[] { form.Get<SkinLabel>("lbl0").Text, size.Minimum, size.Maximum, size.Value, size.Enabled });
+                Assert.Equal(new object[] { "高度(厘米) [范围1-28]", 1m, 28m, 1m, true }, state());
             });
         }
 
